@@ -36,19 +36,15 @@ namespace LegendMarkerShape
             mapping.SeriesDefinition.Appearance.PointMark.Shape = MarkerShape.Circle;
             // Property names are given as strings, so renaming a User property breaks the mapping
             // without a compile error.
-            ItemMapping item = new ItemMapping("String", DataPointMember.XCategory);
-            ItemMapping item1 = new ItemMapping("Value", DataPointMember.YValue);
-            mapping.ItemMappings.Add(item);
-            mapping.ItemMappings.Add(item1);
+            mapping.ItemMappings.Add(new ItemMapping("String", DataPointMember.XCategory));
+            mapping.ItemMappings.Add(new ItemMapping("Value", DataPointMember.YValue));
 
             SeriesMapping mapping2 = new SeriesMapping();
             mapping2.SeriesDefinition = new LineSeriesDefinition();
             // Squares on this series' points; its legend entry is later set to a circle.
             mapping2.SeriesDefinition.Appearance.PointMark.Shape = MarkerShape.Square;
-            ItemMapping item6 = new ItemMapping("String", DataPointMember.XCategory);
-            ItemMapping item7 = new ItemMapping("Value2", DataPointMember.YValue);
-            mapping2.ItemMappings.Add(item6);
-            mapping2.ItemMappings.Add(item7);
+            mapping2.ItemMappings.Add(new ItemMapping("String", DataPointMember.XCategory));
+            mapping2.ItemMappings.Add(new ItemMapping("Value2", DataPointMember.YValue));
 
             // Mappings are added in this order so the legend shows the first series at index 0 and
             // the second at index 1, which are the indexes the DataBound handler uses to swap the
